@@ -1,0 +1,8 @@
+using MicroServiceCommon.BaseControllers;
+
+namespace TestHttp.Micro
+{
+    public class ServiceController : ApiBaseController
+    {
+    }
+}
