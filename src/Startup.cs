@@ -6,7 +6,7 @@ namespace TestHttp.Micro
 {
     public class Startup
     {
-        public void Configuration(Owin.IAppBuilder app)
+        public void Configuration(IAppBuilder app)
         {
             HttpConfiguration config = new HttpConfiguration();
             var ServiceName = ConfigurationManager.AppSettings["ServiceName"];
